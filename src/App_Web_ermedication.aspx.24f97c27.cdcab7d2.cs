@@ -13,6 +13,123 @@ namespace ASP {
     
     public partial class emr_ermedication_aspx : global::EMR_ErMedication {
         
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public emr_ermedication_aspx() {
+            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/EMR/ermedication.aspx";
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.@__BuildControlTree(this);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(emr_ermedication_aspx @__ctrl) {
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>ER Medication</title>\r\n</head>\r\n<body>\r\n    "));
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl1;
+            @__ctrl1 = this.@__BuildControlform1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlForm @__BuildControlform1() {
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
+            @__ctrl.ID = "form1";
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        <table id=\"tblMedication\">"));
+            global::System.Web.UI.WebControls.Repeater @__ctrl1;
+            @__ctrl1 = this.@__BuildControlrptMedication();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        </table>\r\n        <table id=\"tblIVFluid\">"));
+            global::System.Web.UI.WebControls.Repeater @__ctrl2;
+            @__ctrl2 = this.@__BuildControlrptIVFluid();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        </table>\r\n    "));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Repeater @__BuildControlrptMedication() {
+            global::System.Web.UI.WebControls.Repeater @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Repeater();
+            this.rptMedication = @__ctrl;
+            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control27));
+            @__ctrl.ID = "rptMedication";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control27(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n            <tr>\r\n                <td>"));
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control28();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                    "));
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl2;
+            @__ctrl2 = this.@__BuildControl__control30();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl4;
+            @__ctrl4 = this.@__BuildControl__control31();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl5;
+            @__ctrl5 = this.@__BuildControl__control32();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl6;
+            @__ctrl6 = this.@__BuildControl__control33();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl7;
+            @__ctrl7 = this.@__BuildControl__control34();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl8;
+            @__ctrl8 = this.@__BuildControl__control35();
+            @__parser.AddParsedSubObject(@__ctrl8);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl9;
+            @__ctrl9 = this.@__BuildControl__control36();
+            @__parser.AddParsedSubObject(@__ctrl9);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl10;
+            @__ctrl10 = this.@__BuildControl__control37();
+            @__parser.AddParsedSubObject(@__ctrl10);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl11;
+            @__ctrl11 = this.@__BuildControl__control38();
+            @__parser.AddParsedSubObject(@__ctrl11);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl12;
+            @__ctrl12 = this.@__BuildControl__control39();
+            @__parser.AddParsedSubObject(@__ctrl12);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl13;
+            @__ctrl13 = this.@__BuildControl__control40();
+            @__parser.AddParsedSubObject(@__ctrl13);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl14;
+            @__ctrl14 = this.@__BuildControl__control41();
+            @__parser.AddParsedSubObject(@__ctrl14);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl15;
+            @__ctrl15 = this.@__BuildControl__control42();
+            @__parser.AddParsedSubObject(@__ctrl15);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl16;
+            @__ctrl16 = this.@__BuildControl__control43();
+            @__parser.AddParsedSubObject(@__ctrl16);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl17;
+            @__ctrl17 = this.@__BuildControl__control44();
+            @__parser.AddParsedSubObject(@__ctrl17);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl18;
+            @__ctrl18 = this.@__BuildControl__control45();
+            @__parser.AddParsedSubObject(@__ctrl18);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl19;
+            @__ctrl19 = this.@__BuildControl__control46();
+            @__parser.AddParsedSubObject(@__ctrl19);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl20;
+            @__ctrl20 = this.@__BuildControl__control47();
+            @__parser.AddParsedSubObject(@__ctrl20);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl21;
+            @__ctrl21 = this.@__BuildControl__control48();
+            @__parser.AddParsedSubObject(@__ctrl21);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                </td>\r\n            </tr>"));
+        }
+        
         /// <summary>
         /// Builds the label that shows who gave the dose. Its only content is the
         /// DataBoundLiteralControl from __BuildControl__control29, so the label shows nothing until
@@ -41,6 +158,26 @@ namespace ASP {
             #line default
             #line hidden
             return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl @__BuildControl__control29() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(0, 1);
+            @__ctrl.DataBinding += new global::System.EventHandler(this.@__DataBind__control29);
+            return @__ctrl;
+        }
+        
+        public void @__DataBind__control29(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            System.Web.UI.WebControls.RepeaterItem Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            
+            #line 659 "\ermedication.aspx"
+            target.SetDataBoundString(0, System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
+                    "GIVENBY"}, null)), System.Globalization.CultureInfo.CurrentCulture));
+            
+            #line default
+            #line hidden
         }
         
         /// <summary>

@@ -16,8 +16,108 @@ namespace ASP
     /// BindingContainer cast throw InvalidCastException during DataBind.
     /// </summary>
     [System.Runtime.CompilerServices.CompilerGlobalScope()]
-        public class emr_ermedication_aspx : global::EMR_ErMedication
+        public partial class emr_ermedication_aspx : global::EMR_ErMedication
         {
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            private System.Web.UI.WebControls.Repeater __BuildControlrptIVFluid()
+            {
+                System.Web.UI.WebControls.Repeater @__ctrl;
+                @__ctrl = new System.Web.UI.WebControls.Repeater();
+                this.rptIVFluid = @__ctrl;
+                @__ctrl.TemplateControl = this;
+                @__ctrl.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control99));
+                @__ctrl.ID = "rptIVFluid";
+                return @__ctrl;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            private void __BuildControl__control99(System.Web.UI.Control @__ctrl)
+            {
+                System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+                System.Web.UI.DataBoundLiteralControl @__ctrl1;
+                @__ctrl1 = this.__BuildControl__control100();
+                @__parser.AddParsedSubObject(@__ctrl1);
+                System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl2;
+                @__ctrl2 = this.__BuildControl__control101();
+                @__parser.AddParsedSubObject(@__ctrl2);
+                System.Web.UI.DataBoundLiteralControl @__ctrl3;
+                @__ctrl3 = this.__BuildControl__control102();
+                @__parser.AddParsedSubObject(@__ctrl3);
+                System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl4;
+                @__ctrl4 = this.__BuildControl__control103();
+                @__parser.AddParsedSubObject(@__ctrl4);
+                System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl5;
+                @__ctrl5 = this.__BuildControl__control104();
+                @__parser.AddParsedSubObject(@__ctrl5);
+                System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl6;
+                @__ctrl6 = this.__BuildControl__control105();
+                @__parser.AddParsedSubObject(@__ctrl6);
+                System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl7;
+                @__ctrl7 = this.__BuildControl__control106();
+                @__parser.AddParsedSubObject(@__ctrl7);
+                System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl8;
+                @__ctrl8 = this.__BuildControl__control107();
+                @__parser.AddParsedSubObject(@__ctrl8);
+                System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl9;
+                @__ctrl9 = this.__BuildControl__control108();
+                @__parser.AddParsedSubObject(@__ctrl9);
+                System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl10;
+                @__ctrl10 = this.__BuildControl__control109();
+                @__parser.AddParsedSubObject(@__ctrl10);
+                System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl11;
+                @__ctrl11 = this.__BuildControl__control110();
+                @__parser.AddParsedSubObject(@__ctrl11);
+                System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl12;
+                @__ctrl12 = this.__BuildControl__control111();
+                @__parser.AddParsedSubObject(@__ctrl12);
+                System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl13;
+                @__ctrl13 = this.__BuildControl__control112();
+                @__parser.AddParsedSubObject(@__ctrl13);
+                System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl14;
+                @__ctrl14 = this.__BuildControl__control113();
+                @__parser.AddParsedSubObject(@__ctrl14);
+                System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl15;
+                @__ctrl15 = this.__BuildControl__control114();
+                @__parser.AddParsedSubObject(@__ctrl15);
+                System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl16;
+                @__ctrl16 = this.__BuildControl__control115();
+                @__parser.AddParsedSubObject(@__ctrl16);
+                System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl17;
+                @__ctrl17 = this.__BuildControl__control116();
+                @__parser.AddParsedSubObject(@__ctrl17);
+                System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl18;
+                @__ctrl18 = this.__BuildControl__control117();
+                @__parser.AddParsedSubObject(@__ctrl18);
+                System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl19;
+                @__ctrl19 = this.__BuildControl__control118();
+                @__parser.AddParsedSubObject(@__ctrl19);
+                System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl20;
+                @__ctrl20 = this.__BuildControl__control119();
+                @__parser.AddParsedSubObject(@__ctrl20);
+                @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    </td>\r\n                                                </tr>"));
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            private System.Web.UI.DataBoundLiteralControl __BuildControl__control100()
+            {
+                System.Web.UI.DataBoundLiteralControl @__ctrl;
+                @__ctrl = new System.Web.UI.DataBoundLiteralControl(6, 5);
+                @__ctrl.TemplateControl = this;
+                @__ctrl.SetStaticString(0, "\r\n                                                <tr>\r\n                                                    <td>\r\n     " +
+                        "                                                   ");
+                @__ctrl.SetStaticString(1, "\r\n                                                    </td>\r\n                                                   " +
+                        " <td>\r\n                                                        ");
+                @__ctrl.SetStaticString(2, "\r\n                                                    </td>\r\n                                                   " +
+                        " <td>\r\n                                                        ");
+                @__ctrl.SetStaticString(3, "\r\n                                                    </td>\r\n                                                   " +
+                        " <td>\r\n                                                        ");
+                @__ctrl.SetStaticString(4, "\r\n                                                    </td>\r\n                                                   " +
+                        " <td>\r\n                                                        ");
+                @__ctrl.SetStaticString(5, "\r\n                                                        ");
+                @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control100);
+                return @__ctrl;
+            }
             
             /// <summary>
             /// Fills the five bound slots of one literal, in this order: serial number, order date,
