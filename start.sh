@@ -5,7 +5,6 @@ set -euo pipefail
 cd "$(dirname "$0")"
 PORT=${PORT:-8080}
 FASTCGI_PORT=${FASTCGI_PORT:-9000}
-export MONO_IOMAP=all
 
 mariadb-admin ping >/dev/null 2>&1 || service mariadb start
 mariadb -e "CREATE DATABASE IF NOT EXISTS emr;

@@ -20,8 +20,7 @@ CREATE TABLE IF NOT EXISTS ErMedication (
     OrderDate DATE,
     OrderTime TIME,
     UOM VARCHAR(50),
-    UOMCODE VARCHAR(20),
-    PRIMARY KEY (ErNo, Slno)
+    UOMCODE VARCHAR(20)
 );
 
 CREATE TABLE IF NOT EXISTS ErIVFluid (
@@ -43,6 +42,5 @@ CREATE TABLE IF NOT EXISTS ErIVFluid (
     Qty DECIMAL(10, 2),
     Removed BOOLEAN,
     GIVENBY VARCHAR(100),
-    CheckedBy VARCHAR(100),
-    PRIMARY KEY (ErNo, Slno)
+    CheckedBy VARCHAR(100)
 );
