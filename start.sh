@@ -16,7 +16,7 @@ dotnet build ErMedication.csproj -nologo -v q
 
 mkdir -p obj/site
 [ -f obj/site/nginx.pid ] && nginx -p "$PWD/obj/site" -c nginx.conf -s stop 2>/dev/null || true
-pkill -f "fastcgi-mono-server4.*$PWD" || true
+pkill -f "fastcgi-mono-server4.*$PWD" && sleep 1 || true
 cat > obj/site/nginx.conf <<CONF
 pid nginx.pid;
 error_log error.log;
