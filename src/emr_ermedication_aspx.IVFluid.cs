@@ -34,7 +34,7 @@ namespace ASP
             [System.Diagnostics.DebuggerNonUserCode()]
             private void __BuildControl__control99(System.Web.UI.Control @__ctrl)
             {
-                System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+                System.Web.UI.IParserAccessor @__parser = @__ctrl;
                 System.Web.UI.DataBoundLiteralControl @__ctrl1;
                 @__ctrl1 = this.__BuildControl__control100();
                 @__parser.AddParsedSubObject(@__ctrl1);

@@ -15,7 +15,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public emr_ermedication_aspx() {
-            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/EMR/ermedication.aspx";
+            this.AppRelativeVirtualPath = "~/EMR/ermedication.aspx";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -26,7 +26,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(emr_ermedication_aspx @__ctrl) {
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>ER Medication</title>\r\n</head>\r\n<body>\r\n    "));
             global::System.Web.UI.HtmlControls.HtmlForm @__ctrl1;
             @__ctrl1 = this.@__BuildControlform1();
@@ -39,7 +39,7 @@ namespace ASP {
             global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
             @__ctrl.ID = "form1";
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        <table id=\"tblMedication\">"));
             global::System.Web.UI.WebControls.Repeater @__ctrl1;
             @__ctrl1 = this.@__BuildControlrptMedication();
@@ -64,7 +64,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control27(global::System.Web.UI.Control @__ctrl) {
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n            <tr>\r\n                <td>"));
             global::System.Web.UI.WebControls.Label @__ctrl1;
             @__ctrl1 = this.@__BuildControl__control28();
@@ -173,8 +173,8 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
             
             #line 659 "\ermedication.aspx"
-            target.SetDataBoundString(0, System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "GIVENBY"}, null)), System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(0, System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "GIVENBY"}, null), System.Globalization.CultureInfo.CurrentCulture));
             
             #line default
             #line hidden
@@ -229,8 +229,8 @@ namespace ASP {
             // the compiler and shows up only when the repeater binds. Convert.ToString turns null
             // and DBNull into an empty string, so a blank field can mean either "no value" or
             // "empty text".
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "Slno"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "Slno"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
@@ -265,8 +265,8 @@ namespace ASP {
             #line 698 "\ermedication.aspx"
             // The key "GenericName" must match the data source's field exactly as written here.
             // The same rule applies to each key below.
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "GenericName"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "GenericName"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
@@ -301,8 +301,8 @@ namespace ASP {
             #line 699 "\ermedication.aspx"
             // The medicine name is stored as plain text. Any formatting of it for display happens
             // wherever the value is read back.
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "MedicineName"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "MedicineName"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
@@ -342,8 +342,8 @@ namespace ASP {
             #line 700 "\ermedication.aspx"
             // CurrentCulture is the culture of the thread handling the request. Changing the
             // request culture changes the text stored in this field for the same dosage.
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "Dosage"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "Dosage"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
@@ -378,8 +378,8 @@ namespace ASP {
             #line 701 "\ermedication.aspx"
             // Route text and RouteCode are held in separate fields. Code that reads one should
             // read the other from the same row.
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "Route"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "Route"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
@@ -414,8 +414,8 @@ namespace ASP {
             #line 702 "\ermedication.aspx"
             // Remarks are stored verbatim, so empty remarks and a null column both give an empty
             // field.
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "Remarks"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "Remarks"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
@@ -452,8 +452,8 @@ namespace ASP {
             #line hidden
             
             #line 703 "\ermedication.aspx"
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "ItemSlno"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "ItemSlno"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
@@ -488,8 +488,8 @@ namespace ASP {
             #line 704 "\ermedication.aspx"
             // The key is written in capitals ("GENERICCODE"), unlike "GenericName" above. It is
             // used exactly as given.
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "GENERICCODE"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "GENERICCODE"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
@@ -524,8 +524,8 @@ namespace ASP {
             #line 705 "\ermedication.aspx"
             // ItemCode sits beside GENERICCODE, so each row holds both the item code and the
             // generic code.
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "ItemCode"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "ItemCode"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
@@ -559,8 +559,8 @@ namespace ASP {
             
             #line 706 "\ermedication.aspx"
             // RouteCode pairs with the Route text bound into hidRoute in the same row.
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "RouteCode"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "RouteCode"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
@@ -598,8 +598,8 @@ namespace ASP {
             #line hidden
             
             #line 707 "\ermedication.aspx"
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "Saved"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "Saved"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
@@ -636,8 +636,8 @@ namespace ASP {
             #line hidden
             
             #line 708 "\ermedication.aspx"
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "Removed"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "Removed"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
@@ -674,8 +674,8 @@ namespace ASP {
             #line hidden
             
             #line 709 "\ermedication.aspx"
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "GIVENBY"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "GIVENBY"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
@@ -712,8 +712,8 @@ namespace ASP {
             #line hidden
             
             #line 710 "\ermedication.aspx"
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "GivenTime"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "GivenTime"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
@@ -750,8 +750,8 @@ namespace ASP {
             #line hidden
             
             #line 711 "\ermedication.aspx"
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "CheckedBy"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "CheckedBy"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
@@ -789,8 +789,8 @@ namespace ASP {
             #line hidden
             
             #line 712 "\ermedication.aspx"
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "OrderDate"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "OrderDate"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
@@ -827,8 +827,8 @@ namespace ASP {
             #line hidden
             
             #line 713 "\ermedication.aspx"
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "OrderTime"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "OrderTime"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
@@ -864,8 +864,8 @@ namespace ASP {
             #line hidden
             
             #line 714 "\ermedication.aspx"
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "UOM"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "UOM"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
@@ -900,8 +900,8 @@ namespace ASP {
             #line 715 "\ermedication.aspx"
             // The key is written in capitals ("UOMCODE"), while the unit text above uses "UOM".
             // Both are used exactly as given.
-            Target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[1] {
-                    "UOMCODE"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                    "UOMCODE"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
             #line hidden
